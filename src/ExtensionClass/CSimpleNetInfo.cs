@@ -1,0 +1,10 @@
+using System.Net.NetworkInformation;
+
+namespace NetworkMonitorTool.SunnyUI.ExtensionClass
+{
+    public class CSimpleNetInfo
+    {
+        public string Description;
+        public string IPStr;
+    }
+}
