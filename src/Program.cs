@@ -1,6 +1,7 @@
 using NetFwTypeLib;
 
 using System;
+using System.Diagnostics;
 using System.Net.Sockets;
 using System.Windows.Forms;
 
@@ -41,17 +42,24 @@ namespace NetworkMonitorTool.SunnyUI
         /// </summary>
         public static void NetFwAllowAppsAll(string name, string executablePath)
         {
-            INetFwRule fwrule = ((INetFwRule)Activator.CreateInstance(Type.GetTypeFromProgID("HNetCfg.FWRule")));
-            fwrule.Action = NET_FW_ACTION_.NET_FW_ACTION_ALLOW;
-            fwrule.Description = "Allow all for  " + name;
-            fwrule.ApplicationName = executablePath;
-            fwrule.Enabled = true;
-            // "All" applies the rule to every interface type.
-            fwrule.InterfaceTypes = "All";
-            fwrule.Name = name;
+            try
+            {
+                INetFwRule fwrule = ((INetFwRule)Activator.CreateInstance(Type.GetTypeFromProgID("HNetCfg.FWRule")));
+                fwrule.Action = NET_FW_ACTION_.NET_FW_ACTION_ALLOW;
+                fwrule.Description = "Allow all for  " + name;
+                fwrule.ApplicationName = executablePath;
+                fwrule.Enabled = true;
+                // "All" applies the rule to every interface type.
+                fwrule.InterfaceTypes = "All";
+                fwrule.Name = name;
 
-            INetFwPolicy2 policy = (INetFwPolicy2)Activator.CreateInstance(Type.GetTypeFromProgID("HNetCfg.FwPolicy2"));
-            policy.Rules.Add(fwrule);
+                INetFwPolicy2 policy = (INetFwPolicy2)Activator.CreateInstance(Type.GetTypeFromProgID("HNetCfg.FwPolicy2"));
+                policy.Rules.Add(fwrule);
+            }
+            catch (Exception ex)
+            {
+                Debug.Print("异常位置：Program ---->> NetFwAllowAppsAll，异常信息：" + ex.Message);
+            }
         }
 
     }

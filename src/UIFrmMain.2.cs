@@ -553,6 +553,19 @@ namespace NetworkMonitorTool.SunnyUI
             // Header clicks give a negative row index.
             if (selectRowIndex < 0)
                 return;
+            // Column 2 holds the MAC and column 1 the IP.
+            string newSelMac = uiDgvDevInfo.Rows[selectRowIndex].Cells[2].Value.ToString();
+            // Unsaved address edits refuse the switch before anything is reset.
+            if (!newSelMac.Equals(NetworkRelay._currSelectMac) && uiBtnOperate.Text.Trim().Equals("保存"))
+            {
+                if (!(oldSelectRowIndex == -1))
+                {
+                    uiDgvDevInfo.Rows[selectRowIndex].Selected = false;
+                    uiDgvDevInfo.Rows[oldSelectRowIndex].Selected = true;
+                }
+                ShowWarningTip("请先保存目标地址！", 1000, true);
+                return;
+            }
             uiBtnOperate.Text = "修改";
             uiBtnOperate.Enabled = true;
             uiLoading.Visible = false;
@@ -587,39 +600,25 @@ namespace NetworkMonitorTool.SunnyUI
             NetworkRelay.DevOutageTime = 3;
             uilblDevVer.Visible = false;
             uilblDevVer.Text = "";
-            // Column 2 holds the MAC and column 1 the IP.
-            string newSelMac = uiDgvDevInfo.Rows[selectRowIndex].Cells[2].Value.ToString();
-            if (!newSelMac.Equals(NetworkRelay._currSelectMac) && uiBtnOperate.Text.Trim().Equals("保存"))
+            NetworkRelay.IsRefresh = true;
+            oldSelectRowIndex = selectRowIndex;
+            NetworkRelay._currSelectMac = newSelMac;
+            NetworkRelay._currSelectIP = uiDgvDevInfo.Rows[selectRowIndex].Cells[1].Value.ToString();
+            CDeviceInfo info = devInfoList.FirstOrDefault(x => x.MAC.Equals(NetworkRelay._currSelectMac));
+            if (info != null)
             {
-                if (!(oldSelectRowIndex == -1))
-                {
-                    uiDgvDevInfo.Rows[selectRowIndex].Selected = false;
-                    uiDgvDevInfo.Rows[oldSelectRowIndex].Selected = true;
-                }
-                ShowWarningTip("请先保存目标地址！", 1000, true);
+                uilblDevVer.Text = "设备版本号：" + info.Ver;
+                uilblDevVer.Visible = true;
             }
-            else
-            {
-                NetworkRelay.IsRefresh = true;
-                oldSelectRowIndex = selectRowIndex;
-                NetworkRelay._currSelectMac = newSelMac;
-                NetworkRelay._currSelectIP = uiDgvDevInfo.Rows[selectRowIndex].Cells[1].Value.ToString();
-                CDeviceInfo info = devInfoList.FirstOrDefault(x => x.MAC.Equals(NetworkRelay._currSelectMac));
-                if (info != null)
-                {
-                    uilblDevVer.Text = "设备版本号：" + info.Ver;
-                    uilblDevVer.Visible = true;
-                }
-                // With no matching device info, the ping address and output channel counts fall
-                // back to 0.
-                NetworkRelay.PingIPChNum = info == null ? 0 : info.PingIpNum;
-                NetworkRelay.DevOutputChNum = info == null ? 0 : info.OutputChNum;
-                NetworkRelay.exeStatus = enExeStatus.GETPINGADDRASK;
-                // Loading a device starts with a query for ping address 1, with the position kept
-                // in ReadPingIpIndex.
-                NetworkRelay.ReadPingIpIndex = 1;//读取ping地址序号开始值
-                NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, string.Format("AT+PINGADDR{0}=?\r\n", NetworkRelay.ReadPingIpIndex), enExeStatus.GETPINGADDRASK, NetworkRelay.aesEN);
-            }
+            // With no matching device info, the ping address and output channel counts fall
+            // back to 0.
+            NetworkRelay.PingIPChNum = info == null ? 0 : info.PingIpNum;
+            NetworkRelay.DevOutputChNum = info == null ? 0 : info.OutputChNum;
+            NetworkRelay.exeStatus = enExeStatus.GETPINGADDRASK;
+            // Loading a device starts with a query for ping address 1, with the position kept
+            // in ReadPingIpIndex.
+            NetworkRelay.ReadPingIpIndex = 1;//读取ping地址序号开始值
+            NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, string.Format("AT+PINGADDR{0}=?\r\n", NetworkRelay.ReadPingIpIndex), enExeStatus.GETPINGADDRASK, NetworkRelay.aesEN);
         }
 
         private void uiCkAll_Click(object sender, EventArgs e)

@@ -1,6 +1,5 @@
 using NetworkMonitorTool.SunnyUI.ExtensionClass;
 using Sunny.UI;
-using Sunny.UI.Win32;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -246,6 +245,8 @@ namespace NetworkMonitorTool.SunnyUI
 
             // 开启读取信息线程
             NetworkRelay.StartGetPingStaThread();
+            NetworkRelay.StartTimingGetDevInfoThread();
+            NetworkRelay.StartCheckTimeoutDevThread();
         }
 
 
@@ -447,6 +448,9 @@ namespace NetworkMonitorTool.SunnyUI
                             {
                                 //操作选中行
                                 int curSelectRowIndex = uiDgvDevInfo.SelectedRows[0].Index;
+                                // The box already loaded is not read again, so a later reply does
+                                // not overwrite what the user is editing.
+                                if (uiDgvDevInfo.Rows[curSelectRowIndex].Cells[2].Value.ToString().Equals(NetworkRelay._currSelectMac)) return;
 
                                 // Automatic reading and searching are stopped before the selected
                                 // device is queried, so their replies do not interleave with this

@@ -64,7 +64,7 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
             ICryptoTransform cTransform = rDel.CreateDecryptor();
 
             var resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
-            return Encoding.UTF8.GetString(resultArray);
+            return Encoding.UTF8.GetString(resultArray).TrimEnd('\0');
         }
         #endregion
     }

@@ -1200,7 +1200,7 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
                 case enExeStatus.GETPINGSTAASK:
                     //读设备PING状态
                     if (recCmd.Contains("+PINGSTA") && !String.IsNullOrEmpty(_currSelectMac) && _currSelectMac.Equals(mac))
-                        ShowPINGSTA?.Invoke(recCmd.Split(',')[1]);
+                        ShowPINGSTA?.Invoke(recCmd.Split(',')[2]);
                     break;
                 case enExeStatus.GETPINGADDRASK:
                     //读设备配置地址信息
