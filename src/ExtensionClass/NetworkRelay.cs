@@ -609,10 +609,10 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
                                 // went out on. RadioAT stops trying further cards once this is
                                 // set.
                                 SelectCardInfo = NetCardTemp;
-                                // A device already in the list is not queried again. Repeated
-                                // search rounds start the VER, NAME, IP, INTERFACE, LINKSTAT chain
-                                // only for new MACs.
-                                if (_dicCDviceInfo.ContainsKey(_strMAC)) continue;
+                                // A device already in the list is not queried again, but its
+                                // answer keeps it from timing out. Repeated search rounds start
+                                // the VER, NAME, IP, INTERFACE, LINKSTAT chain only for new MACs.
+                                if (_dicCDviceInfo.ContainsKey(_strMAC)) { _dicCDviceInfo[_strMAC].RecDt = DateTime.Now; continue; }
                                 AskRadioAT(recCmd, _strMAC, remoteIpep.Address.ToString(), aesDecrypted);
                                 SendVerSion(_strMAC, remoteIpep.Address.ToString(), aesDecrypted);
                                 #endregion

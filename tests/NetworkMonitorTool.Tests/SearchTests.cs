@@ -38,9 +38,14 @@ namespace NetworkMonitorTool.Tests
             AppFixture.WaitUntil(() => app.RowOf(AppFixture.Mac3) >= 0, 20000, "box 3 listed");
             Assert.Equal("Relay3", app.Cell(AppFixture.Mac3, 0));
             box3.Kill();
-            AppFixture.WaitUntil(() => app.RowOf(AppFixture.Mac3) < 0, 30000, "box 3 gone");
+            bool answeringBoxLeft = false;
+            AppFixture.WaitUntil(() =>
+            {
+                answeringBoxLeft |= app.RowOf(AppFixture.Mac1) < 0 || app.RowOf(AppFixture.Mac2) < 0;
+                return app.RowOf(AppFixture.Mac3) < 0;
+            }, 30000, "box 3 gone");
             // the boxes that still answer stay, and the selected one is still loaded
-            Assert.True(app.RowOf(AppFixture.Mac1) >= 0 && app.RowOf(AppFixture.Mac2) >= 0);
+            Assert.False(answeringBoxLeft);
             Assert.Equal(AppFixture.Mac1, NetworkRelay._currSelectMac);
         }
     }
