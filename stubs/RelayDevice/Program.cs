@@ -25,6 +25,7 @@ namespace RelayDevice
         public int Outputs;
         public bool Encrypted;
         public string[] PingAddr;
+        public string PingStates = "";
         public Dictionary<string, string> Tasks = new Dictionary<string, string>();
     }
 
@@ -61,6 +62,15 @@ namespace RelayDevice
             foreach (Box b in Boxes)
                 Console.WriteLine($"box {b.Mac} {b.Name} {b.Ver} {b.Ip} outputs={b.Outputs} ping={b.PingAddr.Length} {(b.Encrypted ? "encrypted" : "plain")}");
             Console.WriteLine("listening on udp 5000");
+            // 盒子在后台持续 ping 目标地址，查询时直接回答最近的状态
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    foreach (Box b in Boxes) b.PingStates = PingStates(b);
+                    Thread.Sleep(1000);
+                }
+            }) { IsBackground = true }.Start();
             while (true)
             {
                 IPEndPoint remote = new IPEndPoint(IPAddress.Any, 0);
@@ -135,9 +145,11 @@ namespace RelayDevice
                     if (ask) return $"+PINGADDR{n}:{box.PingAddr[n - 1]}";
                     string[] p = arg.Split(new[] { ',' }, 2);
                     string addr = p[0] == "1" && p.Length == 2 ? p[1] : "";
-                    return Set(box, "PINGADDR" + n, ref box.PingAddr[n - 1], addr);
+                    Set(box, "PINGADDR" + n, ref box.PingAddr[n - 1], addr);
+                    box.PingStates = PingStates(box);
+                    return "OK";
                 case "PINGSTAn":
-                    return ask && n == 0 ? PingStates(box) : "ERROR";
+                    return ask && n == 0 ? box.PingStates : "ERROR";
                 case "STACHn":
                     string[] s = arg.Split(',');
                     if (n < 1 || n > box.Outputs || s.Length != 2 || s[0] != "3") return "ERROR";

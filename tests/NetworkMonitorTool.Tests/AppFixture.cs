@@ -114,9 +114,31 @@ namespace NetworkMonitorTool.Tests
                 WaitUntil(() => RowOf(Mac1) >= 0 && RowOf(Mac2) >= 0 && Ui(() => Ctl<Button>("uiBtnSearchDev").Enabled), 20000);
             }
             WaitUntil(() => NetworkRelay.AUTOREADDEVINFO, 20000);
+            AfterSearchRound();
             ClearBoxLog();
             ClickRow(mac);
             WaitUntil(() => BoxLogContains(mac + " <- ") && BoxLogContains("PINGPARAM=?") && NetworkRelay.AUTOREADDEVINFO, 20000);
+        }
+
+        /// <summary>
+        /// The periodic search and a sequence the user starts share NetworkRelay.exeStatus, so a
+        /// click that starts a sequence waits until a search round has just ended.
+        /// </summary>
+        public void AfterSearchRound()
+        {
+            if (!NetworkRelay.AUTOSEARCHDEVINFO) return;
+            int mark;
+            lock (boxLog) mark = boxLog.Count;
+            Func<string, bool> search = l => l.StartsWith(Mac2) && l.EndsWith(": AT");
+            WaitUntil(() =>
+            {
+                lock (boxLog)
+                {
+                    var after = boxLog.Skip(mark).SkipWhile(l => !(search(l) && l.Contains("plain")));
+                    return after.Count(l => search(l) && l.Contains("encrypted")) >= 2;
+                }
+            }, 10000, "a search round");
+            Thread.Sleep(200);
         }
 
         public bool TipShown(string text) => Ui(() => Application.OpenForms.Cast<Form>().Any(f => f.Text == text));

@@ -85,6 +85,7 @@ namespace NetworkMonitorTool.Tests
             app.WaitForTip("请先保存目标地址！");
             Assert.Equal(AppFixture.Mac1, NetworkRelay._currSelectMac);
 
+            app.AfterSearchRound();
             app.Click(operate);
             app.WaitForTip("修改成功！");
             Assert.Equal("修改", app.Ui(() => operate.Text));
@@ -107,6 +108,7 @@ namespace NetworkMonitorTool.Tests
                 app.Ctl<UITimePicker>("uidtselector").Text = "07:15:00";
                 app.Ctl<UICheckBox>("uickDisNet").Checked = app.Ctl<UICheckBox>("uickDisconnect").Checked = true;
             });
+            app.AfterSearchRound();
             app.Click(save);
             app.WaitForTip("保存到设备成功！");
             Assert.Equal($"+AUTOCONT:{TimeTask},[CYC:1],[T:3,2|4,07:15:00],[DO:0,1,3,3,100000,1000000],[DO:0,2,3,3,100000,1000000],[DO:0,3,3,3,100000,1000000],[DO:0,4,3,3,100000,1000000],[N:1,0]",
@@ -123,6 +125,7 @@ namespace NetworkMonitorTool.Tests
                 Day(2).Checked = Day(4).Checked = false;
                 app.Ctl<UICheckBox>("uickDisNet").Checked = app.Ctl<UICheckBox>("uickDisconnect").Checked = false;
             });
+            app.AfterSearchRound();
             app.Click(save);
             AppFixture.WaitUntil(() => app.AskOne(AppFixture.Mac2, $"AT+AUTOCONT=0,{NetTask}") == "+AUTOCONT:" + NetTask
                 && app.AskOne(AppFixture.Mac2, $"AT+AUTOCONT=0,{TimeTask}") == "+AUTOCONT:" + TimeTask, 15000, "tasks removed");
@@ -141,6 +144,7 @@ namespace NetworkMonitorTool.Tests
             app.Select(AppFixture.Mac1);
             UISymbolButton restart = app.Ctl<UISymbolButton>("uiBtnResManual");
             app.ClearBoxLog();
+            app.AfterSearchRound();
             app.Click(restart);
             AppFixture.WaitUntil(() => app.BoxLogContains($"{AppFixture.Mac1} output 2 OFF for 1 s") && app.BoxLogContains($"{AppFixture.Mac1} output 3 OFF for 1 s"), 10000, "channels 2 and 3 off");
             AppFixture.WaitUntil(() => app.BoxLogContains($"{AppFixture.Mac1} output 3 ON"), 10000, "channel 3 back on");
@@ -149,6 +153,7 @@ namespace NetworkMonitorTool.Tests
             app.Ask(AppFixture.Mac1, $"AT+AUTOCONT=1,{NetTask}");
             app.Select(AppFixture.Mac1);
             app.ClearBoxLog();
+            app.AfterSearchRound();
             app.Click(restart);
             AppFixture.WaitUntil(() => Enumerable.Range(1, 4).All(n => app.BoxLogContains($"{AppFixture.Mac1} output {n} OFF for 3 s")), 10000, "every output off");
         }

@@ -21,6 +21,7 @@ namespace NetworkMonitorTool.Tests
         {
             app.Select(mac);
             app.ClearBoxLog();
+            app.AfterSearchRound();
             app.BeginClick(app.Ctl<Button>("uiBtnParamConfig"));
             AppFixture.WaitUntil(() => app.Ui(() => Application.OpenForms.OfType<UIFrmParamConfig1>().Any()), 10000, "dialog");
             UIFrmParamConfig1 dialog = app.Ui(() => Application.OpenForms.OfType<UIFrmParamConfig1>().First());
@@ -32,6 +33,7 @@ namespace NetworkMonitorTool.Tests
 
         private void Close(UIFrmParamConfig1 dialog)
         {
+            app.AfterSearchRound();
             app.ClearBoxLog();
             app.Ui(() => dialog.Close());
             // the main window re-reads the tasks once the dialog has closed
@@ -72,6 +74,7 @@ namespace NetworkMonitorTool.Tests
                     app.Ctl<UITextBox>("uitxtFailNum", dialog).Text = "5";
                     app.Ctl<UITextBox>("uitxtDelayWait", dialog).Text = "15";
                 });
+                app.AfterSearchRound();
                 app.Click(app.Ctl<Button>("uiBtnWrite", dialog));
                 app.WaitForTip("参数配置成功！");
                 Assert.Equal(new[] { "+IP:10.77.0.21", "+MASK:255.255.254.0", "+PINGPARAM:8,5,15" },
@@ -86,6 +89,7 @@ namespace NetworkMonitorTool.Tests
                     app.Ctl<UITextBox>("uitxtDevIp", dialog).Text = "10.77.0.22";
                     app.Ctl<UITextBox>("uitxtSendInterval", dialog).Text = "9";
                 });
+                app.AfterSearchRound();
                 app.Click(app.Ctl<Button>("uiBtnWrite", dialog));
                 app.WaitForTip("参数配置成功！");
                 Assert.Equal(new[] { "+DHCP:1", "+IP:10.77.0.21", "+PINGPARAM:9,5,15" },
