@@ -96,8 +96,8 @@ namespace NetworkMonitorTool.SunnyUI
             {
                 string[] vals = recVal.Split(',');
                 SetGetText(uitxtSendInterval, vals[0]);
-                SetGetText(uitxtFailNum, vals.Length > 1 ? vals[1] : "");
-                SetGetText(uitxtDelayWait, vals.Length > 2 ? vals[2] : "");
+                SetGetText(uitxtFailNum, vals[1]);
+                SetGetText(uitxtDelayWait, vals[2]);
                 return string.Empty;
             }
             string sendVal = SetGetText(uitxtSendInterval, null) + "," + SetGetText(uitxtFailNum, null) + "," + SetGetText(uitxtDelayWait, null);

@@ -201,6 +201,7 @@ namespace NetworkMonitorTool.Tests
 
         public void Dispose()
         {
+            Main.Invoke(new Action(Main.Close));
             foreach (Process p in boxes.Where(p => !p.HasExited)) p.Kill();
         }
     }
