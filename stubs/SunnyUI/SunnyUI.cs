@@ -44,16 +44,6 @@ namespace Sunny.UI
         public int TitleHeight { get; set; } = 35;
         public Rectangle ZoomScaleRect { get; set; }
 
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            // 标题栏画在窗体顶部的 TitleHeight 区域
-            Rectangle title = new Rectangle(0, 0, ClientSize.Width, TitleHeight);
-            using (Brush brush = new SolidBrush(Color.FromArgb(80, 160, 255)))
-                e.Graphics.FillRectangle(brush, title);
-            TextRenderer.DrawText(e.Graphics, Text, TitleFont, title, Color.White, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
-        }
-
         public void ShowSuccessTip(string text, int delay = 1000, bool floating = true)
         {
             ShowTip(text, delay, Color.FromArgb(110, 190, 40));
