@@ -1966,6 +1966,26 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
             CheckTimeoutDevThread.Abort();
             CheckTimeoutDevThread = null;
         }
+        /// <summary>
+        /// 搜索设备的AT指令超时未回复时重发，丢帧时设备仍能读完
+        /// </summary>
+        private static void ReSendDevATLink()
+        {
+            //用户操作期间不重发，其指令序列独占exeStatus
+            if (AUTOSEARCHDEVINFO == false) return;
+            List<CDeviceATLink> atLinks = null;
+            lock (devAtLinkLock)
+            {
+                atLinks = _dicCDviceATLink.Values.Where(x => x.SendFlag && !x.isEnd && (DateTime.Now - x.SendTime).TotalMilliseconds > x.Interval && x.ReSendNum < x.MaxReSendNum).ToList();
+            }
+            foreach (CDeviceATLink atLink in atLinks)
+            {
+                atLink.ReSendNum++;
+                atLink.SendTime = DateTime.Now;
+                exeStatus = enExeStatus.RADIO;
+                SendGetCmd(atLink.SendMac, atLink.SendIp, atLink.AtCmd, enExeStatus.RADIO, atLink.aesEN);
+            }
+        }
         private static void CheckTimeoutDev()
         {
             while (true)
@@ -1986,6 +2006,7 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
                             ClearCurDevInfo?.Invoke(devInfo1[i].MAC);
                         }
                     }
+                    ReSendDevATLink();
                 }
                 catch (Exception ex)
                 {

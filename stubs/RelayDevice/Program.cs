@@ -2,6 +2,7 @@
 // port 5000, keeps each box's state and answers the AT commands the program sends from that state.
 // Boxes come from the command line:
 //   --box MAC,name,version,IP,outputs,pingChannels,plain|encrypted   (repeatable)
+//   --drop-first "AT+CMD=?"   leaves the first request of that command unanswered (a lost frame)
 using NetworkMonitorTool.SunnyUI.ExtensionClass;
 using System;
 using System.Collections.Generic;
@@ -36,11 +37,13 @@ namespace RelayDevice
         static readonly Encoding Gb2312 = Encoding.GetEncoding("GB2312");
         static readonly List<Box> Boxes = new List<Box>();
         static UdpClient udp;
+        static string DropFirst;
 
         static int Main(string[] args)
         {
             for (int i = 0; i + 1 < args.Length; i++)
             {
+                if (args[i] == "--drop-first") DropFirst = args[++i];
                 if (args[i] != "--box") continue;
                 string[] f = args[++i].Split(',');
                 Boxes.Add(new Box
@@ -51,7 +54,7 @@ namespace RelayDevice
             }
             if (Boxes.Count == 0)
             {
-                Console.Error.WriteLine("usage: RelayDevice.exe --box MAC,name,version,IP,outputs,pingChannels,plain|encrypted ...");
+                Console.Error.WriteLine("usage: RelayDevice.exe --box MAC,name,version,IP,outputs,pingChannels,plain|encrypted ... [--drop-first \"AT+CMD=?\"]");
                 return 2;
             }
             Console.OutputEncoding = new UTF8Encoding(false);
@@ -105,6 +108,13 @@ namespace RelayDevice
                 Console.WriteLine($"{box.Mac} <- {remote} {(encryptedRequest ? "encrypted" : "plain")}: {string.Join(" | ", lines)}");
                 foreach (string line in lines)
                 {
+                    if (line.Trim() == DropFirst)
+                    {
+                        // 丢帧：第一次收到该指令不回答
+                        DropFirst = null;
+                        Console.WriteLine($"{box.Mac} dropped the answer to {line.Trim()}");
+                        continue;
+                    }
                     string answer = Answer(box, line.Trim());
                     foreach (string a in answer.Split('\n'))
                         Send(box, $"<{box.Mac}>,<{sender}>,{a}\r\n", remote);

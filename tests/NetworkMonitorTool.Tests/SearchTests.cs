@@ -34,8 +34,10 @@ namespace NetworkMonitorTool.Tests
         public void BoxThatComesUpAppears_AndBoxThatGoesSilentLeaves()
         {
             app.Select(AppFixture.Mac1);
-            var box3 = app.StartBoxes($"--box {AppFixture.Mac3},Relay3,v23112903,10.77.0.13,2,2,plain");
+            // box 3 loses its first answer to AT+INTERFACE=?, so it is listed only through the resend
+            var box3 = app.StartBoxes($"--box {AppFixture.Mac3},Relay3,v23112903,10.77.0.13,2,2,plain --drop-first AT+INTERFACE=?");
             AppFixture.WaitUntil(() => app.RowOf(AppFixture.Mac3) >= 0, 20000, "box 3 listed");
+            Assert.True(app.BoxLogContains(AppFixture.Mac3 + " dropped the answer to AT+INTERFACE=?"));
             Assert.Equal("Relay3", app.Cell(AppFixture.Mac3, 0));
             box3.Kill();
             bool answeringBoxLeft = false;
