@@ -73,7 +73,7 @@ namespace NetworkMonitorTool.SunnyUI
                                     }
                                     else
                                     {
-                                        if (!NetworkRelay.DevControlCh.Contains(DOVal[1]))//不包含就追加
+                                        if (!NetworkRelay.DevControlCh.Split('|').Contains(DOVal[1]))//不包含就追加
                                             NetworkRelay.DevControlCh += "|" + DOVal[1];
                                     }
                                     // Each DO group overwrites the outage time, so the last DO
@@ -398,6 +398,7 @@ namespace NetworkMonitorTool.SunnyUI
                         // addresses, MinWaitVal is 26 and NormalVal is 29, so DelayWaitTime
                         // becomes 30. A waitVal of 40 stays 40.
                         NetworkRelay.DelayWaitTime = waitVal - waitVal % 10 + (waitVal % 10 == 0 ? 0 : 10);//等待最大值
+                        waitMaxTime = NetworkRelay.DelayWaitTime.ToString();
                     }
                 }));
                 return waitMaxTime;

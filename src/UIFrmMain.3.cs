@@ -56,8 +56,8 @@ namespace NetworkMonitorTool.SunnyUI
             Graphics g = e.Graphics;
             Color startColor = Color.FromArgb(90, 94, 253);
             Color endColor = Color.FromArgb(80, 160, 255);
-            Brush brush = new LinearGradientBrush(this.ClientRectangle, startColor, endColor, LinearGradientMode.Vertical);
-            g.FillRectangle(brush, this.ClientRectangle);
+            using (Brush brush = new LinearGradientBrush(this.ClientRectangle, startColor, endColor, LinearGradientMode.Vertical))
+                g.FillRectangle(brush, this.ClientRectangle);
         }
 
         private void UIFrmMain_SizeChanged(object sender, EventArgs e)

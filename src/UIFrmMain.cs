@@ -439,7 +439,11 @@ namespace NetworkMonitorTool.SunnyUI
                             uiBtnParamConfig.Enabled = uiDgvDevInfo.SelectedRows.Count > 0;
 
                             //判断设备列表与PingIpCount是否同步 
-                            List<CDeviceInfo> tmpDevInfoList = NetworkRelay._dicCDviceInfo.Values.Where(by => by.PingIpNum > 0).ToList();
+                            List<CDeviceInfo> tmpDevInfoList = null;
+                            lock (NetworkRelay.devAtLinkLock)
+                            {
+                                tmpDevInfoList = NetworkRelay._dicCDviceInfo.Values.Where(by => by.PingIpNum > 0).ToList();
+                            }
 
                             // Selection is only processed once the grid row count equals the
                             // number of devices that have reported PingIpNum > 0. At least one row
@@ -451,20 +455,6 @@ namespace NetworkMonitorTool.SunnyUI
                                 // The box already loaded is not read again, so a later reply does
                                 // not overwrite what the user is editing.
                                 if (uiDgvDevInfo.Rows[curSelectRowIndex].Cells[2].Value.ToString().Equals(NetworkRelay._currSelectMac)) return;
-
-                                // Automatic reading and searching are stopped before the selected
-                                // device is queried, so their replies do not interleave with this
-                                // query sequence.
-                                NetworkRelay.AUTOREADDEVINFO = false; //停止自动读取设备信息
-                                NetworkRelay.AUTOSEARCHDEVINFO = false;
-
-                                // These are cleared to their defaults (no channels, outage 3)
-                                // before the new device's configuration is read back. Otherwise
-                                // the previous device's values would remain.
-                                NetworkRelay.DevControlCh = "";
-                                NetworkRelay.DevOutageTime = 3;
-                                uilblDevVer.Visible = false;
-                                uilblDevVer.Text = "";
 
                                 string mac_Data = uiDgvDevInfo.Rows[curSelectRowIndex].Cells[2].Value.ToString();
 
@@ -483,6 +473,20 @@ namespace NetworkMonitorTool.SunnyUI
                                     ShowWarningTip("请先保存目标地址！", 1000, true);
                                     return;
                                 }
+
+                                // Automatic reading and searching are stopped before the selected
+                                // device is queried, so their replies do not interleave with this
+                                // query sequence.
+                                NetworkRelay.AUTOREADDEVINFO = false; //停止自动读取设备信息
+                                NetworkRelay.AUTOSEARCHDEVINFO = false;
+
+                                // These are cleared to their defaults (no channels, outage 3)
+                                // before the new device's configuration is read back. Otherwise
+                                // the previous device's values would remain.
+                                NetworkRelay.DevControlCh = "";
+                                NetworkRelay.DevOutageTime = 3;
+                                uilblDevVer.Visible = false;
+                                uilblDevVer.Text = "";
 
                                 // The selection is only recorded after the unsaved-edit check has
                                 // passed. A refused switch therefore leaves the current MAC and IP
@@ -681,14 +685,15 @@ namespace NetworkMonitorTool.SunnyUI
                                         {
                                             // In the T group, field 1 is the pipe-separated
                                             // weekday list and field 2 is the time of day. The
-                                            // weekday boxes are only updated when more than one
-                                            // day is listed.
+                                            // weekday boxes are cleared, then the listed days,
+                                            // one or more, are checked.
                                             string[] mColAll = mDataRow[i].Replace("T:", "").Replace("[", "").Replace("]", "").Split(',');
                                             string[] week = mColAll[1].Split('|');
-                                            if (week.Length > 1)
+                                            for (int d = 0; d < uiCkWeekList.Count; d++)
                                             {
-                                                InitWeek(week);
+                                                uiCkWeekList[d].Checked = false;
                                             }
+                                            InitWeek(week);
                                             uidtselector.Value = Convert.ToDateTime(mColAll[2]);
                                         }
                                         else if (mDataRow[i].Contains("DO:"))

@@ -60,6 +60,7 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
 
                     System.Diagnostics.Debug.Print("fMediaSubType:" + network + ",fPnpInstanceID:" + deviceId);
                     nci.fCardType = fCardType;
+                    RK.Close();
                 }
                 #endregion
 

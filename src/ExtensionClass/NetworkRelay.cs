@@ -146,7 +146,7 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
         /// </summary>
         public static Dictionary<string, CDeviceATLink> _dicCDviceATLink = new Dictionary<string, CDeviceATLink>();
         /// <summary>
-        /// 多线程互斥_dicCDviceATLink锁
+        /// 多线程互斥_dicCDviceATLink与_dicCDviceInfo锁
         /// </summary>
         public static object devAtLinkLock = new object();
         /// <summary>
@@ -311,7 +311,7 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
                 //最大等待1s
                 PingReply pr = pingSender.Send(strIP, 1000);
 
-                return true;
+                return pr.Status == IPStatus.Success;
             }
             catch
             {
@@ -1481,7 +1481,10 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
                     devInfo.Ver = " ";
                     devInfo.DeviceName = " ";
                     devInfo.linkStat = null;
-                    if (!_dicCDviceInfo.ContainsKey(mac)) _dicCDviceInfo.Add(mac, devInfo);
+                    lock (devAtLinkLock)
+                    {
+                        if (!_dicCDviceInfo.ContainsKey(mac)) _dicCDviceInfo.Add(mac, devInfo);
+                    }
                 }
             }
         }
@@ -1779,8 +1782,11 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
         #region 清空设备列表
         public static void ClearDicCDviceInfo()
         {
-            if (_dicCDviceInfo.Count > 0) _dicCDviceInfo.Clear();
-            if (_dicCDviceATLink.Count > 0) _dicCDviceATLink.Clear();
+            lock (devAtLinkLock)
+            {
+                if (_dicCDviceInfo.Count > 0) _dicCDviceInfo.Clear();
+                if (_dicCDviceATLink.Count > 0) _dicCDviceATLink.Clear();
+            }
         }
         #endregion
 
@@ -1805,6 +1811,7 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
                     StreamReader sr = new StreamReader(fs, Encoding.UTF8);
                     // 读取对应字符串
                     string str = sr.ReadToEnd();
+                    sr.Close();
                     if (str.Contains(_currSelectMac))
                     {
                         // The file has one line per device: "MAC,channels,outage,enabled,delay".
@@ -1994,15 +2001,22 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
                 {
                     Thread.Sleep(500);
                     //模块没有通过PING检测的话就删除
-                    List<CDeviceInfo> devInfo1 = _dicCDviceInfo.Values.Where(x => x.isTimeout() && x.PingIpNum > 0).ToList();
+                    List<CDeviceInfo> devInfo1 = null;
+                    lock (devAtLinkLock)
+                    {
+                        devInfo1 = _dicCDviceInfo.Values.Where(x => x.isTimeout() && x.PingIpNum > 0).ToList();
+                    }
                     if (devInfo1 != null && devInfo1.Count > 0)
                     {
                         for (int i = 0; i < devInfo1.Count; i++)
                         {
                             // Both dictionaries and the UI are cleared by the same MAC key, which
                             // keeps the device list and the link records matched.
-                            _dicCDviceInfo.Remove(devInfo1[i].MAC);
-                            _dicCDviceATLink.Remove(devInfo1[i].MAC);
+                            lock (devAtLinkLock)
+                            {
+                                _dicCDviceInfo.Remove(devInfo1[i].MAC);
+                                _dicCDviceATLink.Remove(devInfo1[i].MAC);
+                            }
                             ClearCurDevInfo?.Invoke(devInfo1[i].MAC);
                         }
                     }

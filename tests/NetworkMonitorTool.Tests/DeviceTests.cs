@@ -43,6 +43,11 @@ namespace NetworkMonitorTool.Tests
             Assert.True(app.Ui(() => app.Ctl<UICheckBox>("uickDisNet").Checked && app.Ctl<UICheckBox>("uickDisconnect").Checked));
             Assert.Equal(("1|2", 6), (NetworkRelay.DevControlCh, NetworkRelay.DevOutageTime));
             Assert.Equal((6, 4, 12), (NetworkRelay.SendInterval, NetworkRelay.FailNum, NetworkRelay.DelayWait));
+
+            // a timed task on one weekday checks that day alone
+            app.Ask(AppFixture.Mac1, $"AT+AUTOCONT=2,{TimeTask},[CYC:1],[T:3,2,07:15:00],[DO:0,1,3,6,100000,1000000],[N:1,0]");
+            app.Select(AppFixture.Mac1);
+            Assert.Equal(new[] { false, false, true, false, false, false, false }, app.Ui(() => Enumerable.Range(0, 7).Select(n => Day(n).Checked).ToArray()));
         }
 
         [Fact]
@@ -85,12 +90,24 @@ namespace NetworkMonitorTool.Tests
             app.WaitForTip("请先保存目标地址！");
             Assert.Equal(AppFixture.Mac1, NetworkRelay._currSelectMac);
 
+            // the arrow keys move the selection without a click; a box listed then refuses it too
+            // and leaves the loaded box as it was
+            int row2 = app.RowOf(AppFixture.Mac2), row1 = app.RowOf(AppFixture.Mac1);
+            app.Ui(() => app.Grid.CurrentCell = app.Grid.Rows[row2].Cells[0]);
+            var box3 = app.StartBoxes($"--box {AppFixture.Mac3},Relay3,v23112903,10.77.0.13,2,2,plain");
+            AppFixture.WaitUntil(() => app.RowOf(AppFixture.Mac3) >= 0 && app.Ui(() => app.Grid.Rows[row1].Selected), 20000, "box 3 listed, switch refused");
+            box3.Kill();
+            Assert.Equal(AppFixture.Mac1, NetworkRelay._currSelectMac);
+            Assert.True(NetworkRelay.AUTOREADDEVINFO);
+            Assert.Equal("设备版本号：v23112901", app.Ui(() => app.Ctl<UILabel>("uilblDevVer").Text));
+
             app.AfterSearchRound();
             app.Click(operate);
             app.WaitForTip("修改成功！");
             Assert.Equal("修改", app.Ui(() => operate.Text));
             Assert.Equal(new[] { "+PINGADDR1:10.77.0.7", "+PINGADDR2:gateway.lan", "+PINGADDR3:", "+PINGADDR4:" },
                 Enumerable.Range(1, 4).Select(n => app.AskOne(AppFixture.Mac1, $"AT+PINGADDR{n}=?")));
+            AppFixture.WaitUntil(() => app.RowOf(AppFixture.Mac3) < 0, 30000, "box 3 gone");
         }
 
         [Fact]

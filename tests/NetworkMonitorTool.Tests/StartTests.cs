@@ -31,6 +31,9 @@ namespace NetworkMonitorTool.Tests
             Assert.True(m.Success, text);
             DateTime day = DateTime.ParseExact(m.Groups[2].Value, "yyyy-MM-dd", CultureInfo.InvariantCulture);
             Assert.Equal(day.ToString("dddd", new CultureInfo("zh-cn")), m.Groups[1].Value);
+            // the start keeps a gateway only when it answers a ping
+            Assert.True(NetworkRelay.IsPingIP(app.LocalIp));
+            Assert.False(NetworkRelay.IsPingIP(app.OfflineIp));
         }
 
         [Fact]
