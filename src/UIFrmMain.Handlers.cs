@@ -47,8 +47,8 @@ namespace NetworkMonitorTool.SunnyUI
                                     // '|'. Only "2" (cable loss) and "4" (line fault) are
                                     // recognised, and this branch only ever checks a box, never
                                     // clears one.
-                                    string[] reaSons = pingVal[4].Trim().Split('|');
-                                    foreach (string s in reaSons)
+                                    string[] reasons = pingVal[4].Trim().Split('|');
+                                    foreach (string s in reasons)
                                     {
                                         switch (s)
                                         {
@@ -173,7 +173,7 @@ namespace NetworkMonitorTool.SunnyUI
             }
             catch (Exception ex)
             {
-                Debug.Print("异常位置：UIFrmMain --> GetPingIPAddNum，错误信息：{0}", ex.Message);
+                Debug.Print("异常位置：UIFrmMain --> GetWeek，错误信息：{0}", ex.Message);
                 // On failure only the day list is returned, without the time part.
                 return weeks;
             }
@@ -387,11 +387,11 @@ namespace NetworkMonitorTool.SunnyUI
                         string tmpPingAdd = NetworkRelay.GetPingIPAddNum?.Invoke();
                         // A null delegate and an empty address list both count as zero addresses.
                         // Addresses are separated by '|'.
-                        int pingIPCout = string.IsNullOrEmpty(tmpPingAdd) ? 0 : tmpPingAdd.Split('|').Length;
+                        int pingIPCount = string.IsNullOrEmpty(tmpPingAdd) ? 0 : tmpPingAdd.Split('|').Length;
                         NetworkRelay.MinWaitVal = NetworkRelay.SendInterval * NetworkRelay.FailNum + NetworkRelay.DelayWait + 1;//等待最小值
                         // Allows 3 per address per attempt. With no ping addresses this term is
                         // zero, so NormalVal is DelayWait + 1.
-                        NetworkRelay.NormalVal = 3 * pingIPCout * NetworkRelay.FailNum + NetworkRelay.DelayWait + 1;//等待最小值转换成10的倍数，保证足够的等待 
+                        NetworkRelay.NormalVal = 3 * pingIPCount * NetworkRelay.FailNum + NetworkRelay.DelayWait + 1;//等待最小值转换成10的倍数，保证足够的等待 
                         int waitVal = NetworkRelay.NormalVal < NetworkRelay.MinWaitVal ? NetworkRelay.MinWaitVal : NetworkRelay.NormalVal;
                         // Rounds waitVal up to the next multiple of 10 and leaves exact multiples
                         // as they are. With interval 5, fail count 3, delay 10 and two ping
@@ -406,7 +406,7 @@ namespace NetworkMonitorTool.SunnyUI
             }
             catch (Exception ex)
             {
-                Debug.Print("异常位置：UIFrmParamConfig ----->> SetGetPINGPARAM，异常信息：" + ex.Message);
+                Debug.Print("异常位置：UIFrmMain ----->> SetGetPINGPARAM，异常信息：" + ex.Message);
                 return "";
             }
         }

@@ -527,7 +527,7 @@ namespace NetworkMonitorTool.SunnyUI
             }
             catch (Exception ex)
             {
-                Debug.Print("异常位置：FrmAddDevice --> ShowDeviceInfo，错误信息：{0}", ex.Message);
+                Debug.Print("异常位置：UIFrmMain --> ShowDeviceInfo，错误信息：{0}", ex.Message);
             }
         }
 

@@ -348,7 +348,7 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
         public static void AskGetCmd(string recCmd, string JudgeStr, SetGetDelegate showDisplay)
         {
             // Any reply handled here clears the pending get, even one without JudgeStr such as
-            // "ERROR". ProssData calls this before the next SendGetCmd, which sets the pending get
+            // "ERROR". ProcessData calls this before the next SendGetCmd, which sets the pending get
             // again; reversing that order would clear the new request instead of the old one.
             CfgGetReSend.ReSendNum = 0;
             CfgGetReSend.SendFlag = false;
@@ -614,7 +614,7 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
                                 // the VER, NAME, IP, INTERFACE, LINKSTAT chain only for new MACs.
                                 if (_dicCDviceInfo.ContainsKey(_strMAC)) { _dicCDviceInfo[_strMAC].RecDt = DateTime.Now; continue; }
                                 AskRadioAT(recCmd, _strMAC, remoteIpep.Address.ToString(), aesDecrypted);
-                                SendVerSion(_strMAC, remoteIpep.Address.ToString(), aesDecrypted);
+                                SendVersion(_strMAC, remoteIpep.Address.ToString(), aesDecrypted);
                                 #endregion
                             }
                             #region 读取设备相关参数
@@ -633,14 +633,14 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
                                     _dicCDviceATLink[_strMAC].recDt = DateTime.Now;
                                 }
                                 UpdateDevVerInfo(_strMAC, GetString(recCmd));
-                                string atNmae = "AT+NAME=?\r\n";
-                                SendGetCmd(_strMAC, remoteIpep.Address.ToString(), atNmae, enExeStatus.RADIO, aesDecrypted);
+                                string atName = "AT+NAME=?\r\n";
+                                SendGetCmd(_strMAC, remoteIpep.Address.ToString(), atName, enExeStatus.RADIO, aesDecrypted);
                                 //记录AT指令发送时间
                                 if (_dicCDviceATLink.ContainsKey(_strMAC))
                                 {
                                     _dicCDviceATLink[_strMAC].SendTime = DateTime.Now;
                                     _dicCDviceATLink[_strMAC].SendFlag = true;
-                                    _dicCDviceATLink[_strMAC].AtCmd = atNmae;
+                                    _dicCDviceATLink[_strMAC].AtCmd = atName;
                                 }
                             }
                             else if (recCmd.Contains("+NAME:"))
@@ -816,7 +816,7 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
                                     // depend on that ending.
                                     recCmd = item + '\n';
                                     Debug.Print("准备处理的指令:" + recCmd);
-                                    ProssData(_strMAC, remoteIpep.Address.ToString(), recCmd, aesDecrypted);
+                                    ProcessData(_strMAC, remoteIpep.Address.ToString(), recCmd, aesDecrypted);
                                 }
                             }
                             catch (Exception ex)
@@ -841,7 +841,7 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
         /// 增加连续查询3遍，增强丢帧情况下重发功能
         /// </summary>
         /// <param name="recCmd"></param>
-        private static void ProssData(string mac, string ip, string recCmd, bool encryptyEN = false)
+        private static void ProcessData(string mac, string ip, string recCmd, bool encryptyEN = false)
         {
             #region 设置设备
             try
@@ -853,11 +853,11 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
             }
             catch (Exception ex)
             {
-                System.Diagnostics.Debug.Print("异常位置：NetworkRelay ---->> ProssData，异常信息：" + ex.Message);
+                System.Diagnostics.Debug.Print("异常位置：NetworkRelay ---->> ProcessData，异常信息：" + ex.Message);
             }
 
             #region 设置定时重启,就不调用写综合参数接口 先删除再添加
-            // ProssData runs three switches on exeStatus in turn. A case in an earlier switch may
+            // ProcessData runs three switches on exeStatus in turn. A case in an earlier switch may
             // change exeStatus, and the later switches then see the new state in the same call. A
             // new state label should therefore appear in only one of the three blocks, unless it
             // is meant to be handled twice.
@@ -1492,7 +1492,7 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
         /// 发送查看驱动版本指令
         /// </summary>
         /// <param name="ip"></param>
-        public static void SendVerSion(string mac, string ip, bool encryptyEN)
+        public static void SendVersion(string mac, string ip, bool encryptyEN)
         {
             string atCmd = "AT+VER=?\r\n";
             exeStatus = enExeStatus.RADIO;
