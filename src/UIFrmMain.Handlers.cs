@@ -31,7 +31,6 @@ namespace NetworkMonitorTool.SunnyUI
                         // Turns a null channel list into an empty string before DO groups append
                         // to it.
                         NetworkRelay.DevControlCh = string.IsNullOrEmpty(NetworkRelay.DevControlCh) ? "" : NetworkRelay.DevControlCh;
-                        NetworkRelay.DevOutageTime = NetworkRelay.DevOutageTime == 3 ? 3 : NetworkRelay.DevOutageTime;
                         if (recVal.Contains("PING:"))
                         {
                             // The reply holds bracketed groups separated by ",[". Splitting there
@@ -223,8 +222,7 @@ namespace NetworkMonitorTool.SunnyUI
                     {
                         if (string.IsNullOrEmpty(item))
                             continue;
-                        recCmd = item + "\n";
-                        string[] pingVal = recCmd.Trim().Split(':');
+                        string[] pingVal = item.Trim().Split(':');
                         // n is 1-based, so "+PINGSTA2:5" sets UiStateList[1] to online. An n
                         // outside the list throws, and the catch below then drops the remaining
                         // lines.
@@ -479,9 +477,9 @@ namespace NetworkMonitorTool.SunnyUI
                         {
                             atLink = NetworkRelay._dicCDviceATLink[item];
                         }
-                        // A link counts as done once it has been resent 3 times, has ended or has
+                        // A link counts as done once it has used up its resends, has ended or has
                         // timed out. The loop keeps polling while any link is still pending.
-                        if (!(atLink.ReSendNum >= 3 || atLink.isEnd || atLink.isTimeout()))
+                        if (!(atLink.ReSendNum >= atLink.MaxReSendNum || atLink.isEnd || atLink.isTimeout()))
                         {
                             isMAC = true;
                             break;
@@ -559,7 +557,7 @@ namespace NetworkMonitorTool.SunnyUI
             // Unsaved address edits refuse the switch before anything is reset.
             if (!newSelMac.Equals(NetworkRelay._currSelectMac) && uiBtnOperate.Text.Trim().Equals("保存"))
             {
-                if (!(oldSelectRowIndex == -1))
+                if (oldSelectRowIndex != -1)
                 {
                     uiDgvDevInfo.Rows[selectRowIndex].Selected = false;
                     uiDgvDevInfo.Rows[oldSelectRowIndex].Selected = true;

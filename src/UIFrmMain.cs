@@ -603,7 +603,7 @@ namespace NetworkMonitorTool.SunnyUI
                                     ShowWarningTip("修改失败！", 1000, true);
                                     for (int index = 0; index < uIPanelList.Count; index++)
                                     {
-                                        uIPanelList[index].Enabled = index < NetworkRelay.PingIPChNum ? true : false;
+                                        uIPanelList[index].Enabled = index < NetworkRelay.PingIPChNum;
                                     }
                                     uiBtnOperate.Text = "保存";
                                 }
@@ -757,7 +757,7 @@ namespace NetworkMonitorTool.SunnyUI
                                         // The closing "[N:1,0]" follows.
                                         sendVal += String.Format("[DO:0,{0},3,{1},100000,1000000],", tempDevChList[i], NetworkRelay.DevOutageTime);
                                     }
-                                    sendVal += string.Format("[N:1,0]");
+                                    sendVal += "[N:1,0]";
                                 }
 
                                 else
@@ -771,7 +771,7 @@ namespace NetworkMonitorTool.SunnyUI
                                     {
                                         sendVal += String.Format("[DO:0,{0},3,{1},100000,1000000],", i, NetworkRelay.DevOutageTime);
                                     }
-                                    sendVal += string.Format("[N:1,0]");
+                                    sendVal += "[N:1,0]";
                                 }
                             }
 

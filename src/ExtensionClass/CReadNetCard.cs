@@ -66,10 +66,10 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
 
                 //读各种信息
                 nci.adapter.Id = ni.Id;
-                nci.adapter.Name = ni.Name.ToString();
+                nci.adapter.Name = ni.Name;
                 nci.adapter.Description = ni.Description;
 
-                nci.adapter.NetworkInterfaceType = ni.NetworkInterfaceType.ToString(); ;
+                nci.adapter.NetworkInterfaceType = ni.NetworkInterfaceType.ToString();
                 nci.adapter.IsReceiveOnly = ni.IsReceiveOnly.ToString();
                 nci.adapter.SupportsMulticast = ni.SupportsMulticast.ToString();
                 nci.adapter.Speed = ni.Speed.ToString();

@@ -623,7 +623,6 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
                                 //AT+VER=v23112901
                                 if (_dicCDviceATLink.ContainsKey(_strMAC))
                                 {
-                                    string strIpMac = _dicCDviceATLink[_strMAC].SendIp + ":" + _dicCDviceATLink[_strMAC].SendMac + ":" + recCmd;
                                     // Each step of the search chain first clears the pending state
                                     // for the reply just received, then records the next command
                                     // it sends. SendFlag therefore marks the command now
@@ -648,8 +647,6 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
                                 //AT+NAME=?
                                 if (_dicCDviceATLink.ContainsKey(_strMAC))
                                 {
-                                    string strIpMac = _dicCDviceATLink[_strMAC].SendIp + ":" + _dicCDviceATLink[_strMAC].SendMac + ":" + recCmd;
-
                                     _dicCDviceATLink[_strMAC].SendFlag = false;
                                     _dicCDviceATLink[_strMAC].ReSendNum = 0;
                                     _dicCDviceATLink[_strMAC].recDt = DateTime.Now;
@@ -1607,7 +1604,7 @@ namespace NetworkMonitorTool.SunnyUI.ExtensionClass
         {
             // The datagram is the fixed prefix text followed by the AES ciphertext of sendCmd
             // under aesKey.
-            var data1 = MyConvert.StringToByteArray("BradaTra");
+            var data1 = MyConvert.StringToByteArray(prefixStr);
             var data2 = AESHelper.AESEncrypt2(sendCmd, aesKey);
             var data = new byte[data1.Length + data2.Length];
             Array.Copy(data1, data, data1.Length);
